@@ -157,7 +157,7 @@ namespace RedMatterDemo
             int[] horiz = ip.HorizontalProjection;
 
             // init new image
-            Bitmap image = (Bitmap)pbxImage.Image;
+            Bitmap image = new Bitmap(pbxImage.Image);
             Graphics g = Graphics.FromImage(image);
 
             for (int i = 0; i < vert.Length; i++)

@@ -47,7 +47,8 @@ namespace RedMatter.Tests
         public void ProjectionsDrawHalfTheCountsInRed()
         {
             // a grey block of 8 columns and 6 rows on black
-            MainForm form = Demo.Open(DrawUtils.CreateImage(20, 10, (x, y) => x >= 4 && x < 12 && y >= 2 && y < 8 ? Color.Gray : Color.Black));
+            Bitmap source = DrawUtils.CreateImage(20, 10, (x, y) => x >= 4 && x < 12 && y >= 2 && y < 8 ? Color.Gray : Color.Black);
+            MainForm form = Demo.Open(source);
 
             Bitmap result = Demo.Click(form, "showIntegralProjectionsToolStripMenuItem");
 
@@ -58,6 +59,9 @@ namespace RedMatter.Tests
             Demo.AssertColor(128, 128, 128, result.GetPixel(6, 4));
             Demo.AssertColor(0, 0, 0, result.GetPixel(2, 9));
             Demo.AssertColor(0, 0, 0, result.GetPixel(15, 2));
+
+            // the opened image itself stays as it was
+            Demo.AssertColor(128, 128, 128, source.GetPixel(4, 5));
         }
     }
 }
