@@ -41,7 +41,7 @@ namespace RedMatterDemo
             this.simpleSkinDetectorV5ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.gaussianSkinDetectorToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.showIntegralProjectionsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.sOBELToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.softContourToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.sinCityFilterToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.vignetteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.wavesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -110,7 +110,7 @@ namespace RedMatterDemo
             this.editToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.statisticColorCorrectionToolStripMenuItem,
             this.skinDetectionToolStripMenuItem,
-            this.sOBELToolStripMenuItem,
+            this.softContourToolStripMenuItem,
             this.sinCityFilterToolStripMenuItem,
             this.vignetteToolStripMenuItem,
             this.wavesToolStripMenuItem});
@@ -177,10 +177,10 @@ namespace RedMatterDemo
             this.showIntegralProjectionsToolStripMenuItem.Text = "Show Integral projections";
             this.showIntegralProjectionsToolStripMenuItem.Click += new System.EventHandler(this.showIntegralProjectionsToolStripMenuItem_Click);
 
-            this.sOBELToolStripMenuItem.Name = "sOBELToolStripMenuItem";
-            this.sOBELToolStripMenuItem.Size = new System.Drawing.Size(200, 22);
-            this.sOBELToolStripMenuItem.Text = "Soft contour";
-            this.sOBELToolStripMenuItem.Click += new System.EventHandler(this.sOBELToolStripMenuItem_Click);
+            this.softContourToolStripMenuItem.Name = "softContourToolStripMenuItem";
+            this.softContourToolStripMenuItem.Size = new System.Drawing.Size(200, 22);
+            this.softContourToolStripMenuItem.Text = "Soft contour";
+            this.softContourToolStripMenuItem.Click += new System.EventHandler(this.softContourToolStripMenuItem_Click);
 
             this.sinCityFilterToolStripMenuItem.Name = "sinCityFilterToolStripMenuItem";
             this.sinCityFilterToolStripMenuItem.Size = new System.Drawing.Size(200, 22);
@@ -340,7 +340,7 @@ namespace RedMatterDemo
         private System.Windows.Forms.ToolStripMenuItem mandelbrotFractalToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem complexToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem customToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem sOBELToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem softContourToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem sinCityFilterToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem vignetteToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem wavesToolStripMenuItem;

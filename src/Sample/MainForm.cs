@@ -246,7 +246,7 @@ namespace RedMatterDemo
 
         #endregion Fractals
 
-        private void sOBELToolStripMenuItem_Click(object sender, EventArgs e)
+        private void softContourToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // apply filter
             RedMatter.SoftContourFilter filter = new SoftContourFilter(sourceImage);

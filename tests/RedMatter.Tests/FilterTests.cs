@@ -10,7 +10,7 @@ namespace RedMatter.Tests
         {
             // black, grey 100 and grey 125 bands of four columns each
             int[] band = { 0, 100, 125 };
-            Bitmap result = Demo.Click(Demo.Open(DrawUtils.CreateImage(12, 5, (x, y) => Color.FromArgb(band[x / 4], band[x / 4], band[x / 4]))), "sOBELToolStripMenuItem");
+            Bitmap result = Demo.Click(Demo.Open(DrawUtils.CreateImage(12, 5, (x, y) => Color.FromArgb(band[x / 4], band[x / 4], band[x / 4]))), "softContourToolStripMenuItem");
 
             Demo.AssertColor(0, 0, 0, result.GetPixel(4, 2));
             Demo.AssertColor(159, 159, 159, result.GetPixel(8, 2));
