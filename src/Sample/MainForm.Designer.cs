@@ -48,7 +48,7 @@ namespace RedMatterDemo
             this.fractalToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.newtonFractalToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.mandelbrotFractalToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.complexToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fireRingFractalToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.customToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.pnlInfo = new System.Windows.Forms.Panel();
             this.grbxInfo = new System.Windows.Forms.GroupBox();
@@ -200,7 +200,7 @@ namespace RedMatterDemo
             this.fractalToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.newtonFractalToolStripMenuItem1,
             this.mandelbrotFractalToolStripMenuItem,
-            this.complexToolStripMenuItem,
+            this.fireRingFractalToolStripMenuItem,
             this.customToolStripMenuItem});
             this.fractalToolStripMenuItem.Name = "fractalToolStripMenuItem";
             this.fractalToolStripMenuItem.Size = new System.Drawing.Size(52, 20);
@@ -216,10 +216,10 @@ namespace RedMatterDemo
             this.mandelbrotFractalToolStripMenuItem.Text = "Mandelbrot fractal";
             this.mandelbrotFractalToolStripMenuItem.Click += new System.EventHandler(this.mandelbrotFractalToolStripMenuItem_Click);
 
-            this.complexToolStripMenuItem.Name = "complexToolStripMenuItem";
-            this.complexToolStripMenuItem.Size = new System.Drawing.Size(173, 22);
-            this.complexToolStripMenuItem.Text = "Firering fractal";
-            this.complexToolStripMenuItem.Click += new System.EventHandler(this.complexToolStripMenuItem_Click);
+            this.fireRingFractalToolStripMenuItem.Name = "fireRingFractalToolStripMenuItem";
+            this.fireRingFractalToolStripMenuItem.Size = new System.Drawing.Size(173, 22);
+            this.fireRingFractalToolStripMenuItem.Text = "Firering fractal";
+            this.fireRingFractalToolStripMenuItem.Click += new System.EventHandler(this.fireRingFractalToolStripMenuItem_Click);
 
             this.customToolStripMenuItem.Name = "customToolStripMenuItem";
             this.customToolStripMenuItem.Size = new System.Drawing.Size(173, 22);
@@ -338,7 +338,7 @@ namespace RedMatterDemo
         private System.Windows.Forms.ToolStripMenuItem fractalToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem newtonFractalToolStripMenuItem1;
         private System.Windows.Forms.ToolStripMenuItem mandelbrotFractalToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem complexToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem fireRingFractalToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem customToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem softContourToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem sinCityFilterToolStripMenuItem;

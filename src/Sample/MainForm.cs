@@ -213,7 +213,7 @@ namespace RedMatterDemo
             pbxImage.Image = mbFractal.FractalBitmap;
         }
 
-        private void complexToolStripMenuItem_Click(object sender, EventArgs e)
+        private void fireRingFractalToolStripMenuItem_Click(object sender, EventArgs e)
         {
             FireRingFractal frFractal = new FireRingFractal(pbxImage.Width, pbxImage.Height);
 

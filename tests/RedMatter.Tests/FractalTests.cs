@@ -57,7 +57,7 @@ namespace RedMatter.Tests
         [Fact]
         public void FireRingGlowsRoundTheOrigin()
         {
-            Bitmap result = Draw("complexToolStripMenuItem");
+            Bitmap result = Draw("fireRingFractalToolStripMenuItem");
 
             // 0.5 never escapes, i escapes after 19 steps, 2 after one, -3 - 3i at once
             Demo.AssertColor(255, 255, 255, result.GetPixel(35, 30));
