@@ -46,7 +46,7 @@ namespace RedMatterDemo
             this.vignetteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.wavesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.fractalToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.newtonFractalToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.newtonFractalToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mandelbrotFractalToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.fireRingFractalToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.customToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -198,7 +198,7 @@ namespace RedMatterDemo
             this.wavesToolStripMenuItem.Click += new System.EventHandler(this.wavesToolStripMenuItem_Click);
 
             this.fractalToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.newtonFractalToolStripMenuItem1,
+            this.newtonFractalToolStripMenuItem,
             this.mandelbrotFractalToolStripMenuItem,
             this.fireRingFractalToolStripMenuItem,
             this.customToolStripMenuItem});
@@ -206,10 +206,10 @@ namespace RedMatterDemo
             this.fractalToolStripMenuItem.Size = new System.Drawing.Size(52, 20);
             this.fractalToolStripMenuItem.Text = "Fractal";
 
-            this.newtonFractalToolStripMenuItem1.Name = "newtonFractalToolStripMenuItem1";
-            this.newtonFractalToolStripMenuItem1.Size = new System.Drawing.Size(173, 22);
-            this.newtonFractalToolStripMenuItem1.Text = "Newton fractal";
-            this.newtonFractalToolStripMenuItem1.Click += new System.EventHandler(this.newtonFractalToolStripMenuItem1_Click);
+            this.newtonFractalToolStripMenuItem.Name = "newtonFractalToolStripMenuItem";
+            this.newtonFractalToolStripMenuItem.Size = new System.Drawing.Size(173, 22);
+            this.newtonFractalToolStripMenuItem.Text = "Newton fractal";
+            this.newtonFractalToolStripMenuItem.Click += new System.EventHandler(this.newtonFractalToolStripMenuItem_Click);
 
             this.mandelbrotFractalToolStripMenuItem.Name = "mandelbrotFractalToolStripMenuItem";
             this.mandelbrotFractalToolStripMenuItem.Size = new System.Drawing.Size(173, 22);
@@ -336,7 +336,7 @@ namespace RedMatterDemo
         private System.Windows.Forms.ToolStripMenuItem propertiesToolStripMenuItem;
         private System.Windows.Forms.Button btnGetStat;
         private System.Windows.Forms.ToolStripMenuItem fractalToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem newtonFractalToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem newtonFractalToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem mandelbrotFractalToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem fireRingFractalToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem customToolStripMenuItem;

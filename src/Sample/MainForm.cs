@@ -185,7 +185,7 @@ namespace RedMatterDemo
 
         #region Fractals
 
-        private void newtonFractalToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void newtonFractalToolStripMenuItem_Click(object sender, EventArgs e)
         {
             NewtonFractal nfractal = new NewtonFractal(pbxImage.Width, pbxImage.Height);
             

@@ -22,7 +22,7 @@ namespace RedMatter.Tests
         [Fact]
         public void NewtonColoursTheBasinOfEachRoot()
         {
-            Bitmap result = Draw("newtonFractalToolStripMenuItem1");
+            Bitmap result = Draw("newtonFractalToolStripMenuItem");
 
             // near 1, near -0.5 + 0.87i and near -0.5 - 0.87i
             Color one = result.GetPixel(57, 30);
