@@ -230,17 +230,17 @@ namespace RedMatterDemo
 
         private void customToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            JuliaFractal frFractal = new JuliaFractal(pbxImage.Width, pbxImage.Height);
+            JuliaFractal juliaFractal = new JuliaFractal(pbxImage.Width, pbxImage.Height);
 
-            frFractal.X1 = -3;
-            frFractal.X2 = 3;
-            frFractal.Y1 = -3;
-            frFractal.Y2 = 3;
-            frFractal.MaxIterations = 32;
+            juliaFractal.X1 = -3;
+            juliaFractal.X2 = 3;
+            juliaFractal.Y1 = -3;
+            juliaFractal.Y2 = 3;
+            juliaFractal.MaxIterations = 32;
 
-            frFractal.BuildFractal();
+            juliaFractal.BuildFractal();
 
-            pbxImage.Image = frFractal.FractalBitmap;
+            pbxImage.Image = juliaFractal.FractalBitmap;
         }
 
 
